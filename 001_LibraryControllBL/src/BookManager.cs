@@ -17,6 +17,21 @@ namespace LibraryControll.BL
 
         }
 
+        public void AddNewBook(BookBE book)
+        {
+            StorageDAL.GetStorageDALInstance.BookDAL.AddNewBook(book);
+        }
+
+        public void RemoveSelectedBook(BookBE book)
+        {
+            StorageDAL.GetStorageDALInstance.BookDAL.RemoveSelectedBook(book);
+        }
+
+        public void EditSelectedBook(BookBE book)
+        {
+            StorageDAL.GetStorageDALInstance.BookDAL.EditSelectedBook(book);
+        }
+
      
     }
 }

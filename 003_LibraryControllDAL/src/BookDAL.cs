@@ -40,5 +40,41 @@ namespace LibraryControll.DAL
 
             return listBooks;
         }
+
+        public void AddNewBook(BookBE book)
+        {
+            libraryControllDB = DatabaseFactory.CreateDatabase("PublicLibrary");
+
+            DbCommand dbCom = libraryControllDB.GetStoredProcCommand(Constants.Constants.SP_ADD_NEW_BOOK);
+            AddBookValues(dbCom, book);
+            libraryControllDB.ExecuteNonQuery(dbCom);
+        }
+
+        public void RemoveSelectedBook(BookBE book)
+        {
+            libraryControllDB = DatabaseFactory.CreateDatabase("PublicLibrary");
+
+            DbCommand dbCom = libraryControllDB.GetStoredProcCommand(Constants.Constants.SP_REMOVE_SELECTED_BOOK);
+            libraryControllDB.AddInParameter(dbCom, "@BookID", DbType.Int32, book.BookID);
+            libraryControllDB.ExecuteNonQuery(dbCom);
+        }
+
+        public void EditSelectedBook(BookBE book)
+        {
+            libraryControllDB = DatabaseFactory.CreateDatabase("PublicLibrary");
+
+            DbCommand dbCom = libraryControllDB.GetStoredProcCommand(Constants.Constants.SP_EDIT_SELECTED_BOOK);
+            libraryControllDB.AddInParameter(dbCom, "@BookID", DbType.Int32, book.BookID);
+            AddBookValues(dbCom, book);
+            libraryControllDB.ExecuteNonQuery(dbCom);
+        }
+
+        // Title, author and issued status, as both the add and the edit procedure take them.
+        private void AddBookValues(DbCommand dbCom, BookBE book)
+        {
+            libraryControllDB.AddInParameter(dbCom, "@Title", DbType.String, book.Title);
+            libraryControllDB.AddInParameter(dbCom, "@Author", DbType.String, book.Author);
+            libraryControllDB.AddInParameter(dbCom, "@Issued", DbType.Boolean, book.Issued);
+        }
     }
 }
